@@ -3,6 +3,10 @@ using UnityEngine;
 [System.Serializable]
 public partial class BallControl : MonoBehaviour
 {
+    public int rotationSpeed, jumpHeight;
+    public AudioClip hit1Sound, hit2Sound, hit3Sound;
+    private float distToGround;
+
     public BallControl()
     {
         rotationSpeed = 100;
