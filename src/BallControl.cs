@@ -19,18 +19,16 @@ public partial class BallControl : MonoBehaviour
 
     public virtual void Update()
     {
-        bool jump = true;
         float motor = Input.GetAxis("Horizontal") * rotationSpeed;
         motor *= Time.deltaTime;
         this.rigidbody.AddRelativeTorque(Vector3.back * motor);
-        if (Input.GetKeyDown(KeyCode.W) == jump && Grounded())
+        if (Input.GetKeyDown(KeyCode.W) && Grounded())
         {
             int vel = jumpHeight;
             // Velocity is a struct copy; it must be assigned back to take effect.
             Vector3 tempVar = this.rigidbody.velocity;
             tempVar.y = vel;
-            Vector3 tempVar2 = tempVar;
-            this.rigidbody.velocity = tempVar2;
+            this.rigidbody.velocity = tempVar;
         }
     }
 
