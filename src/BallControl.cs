@@ -26,9 +26,9 @@ public partial class BallControl : MonoBehaviour
         {
             int vel = jumpHeight;
             // Velocity is a struct copy; it must be assigned back to take effect.
-            Vector3 tempVar = this.rigidbody.velocity;
-            tempVar.y = vel;
-            this.rigidbody.velocity = tempVar;
+            Vector3 velocity = this.rigidbody.velocity;
+            velocity.y = vel;
+            this.rigidbody.velocity = velocity;
         }
     }
 
